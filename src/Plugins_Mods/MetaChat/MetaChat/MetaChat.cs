@@ -45,4 +45,19 @@ namespace MetaChat
 		public static bool isVREnabled;
 		
 	}
+
+	public class App
+	{
+	}
+
+	public class MetaChat : MVRScript
+	{
+		public override void Init()
+		{
+			Globals.mvrScript = this;
+			Globals.manager = manager;
+			Globals.app = new App();
+			Globals.isVREnabled = SteamVR.enabled;
+		}
+	}
 }
